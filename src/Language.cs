@@ -14,14 +14,16 @@ namespace Daldelor.UI
 
         public static void SelectLanguage(int LanIndex)
         {
+            OleDbConnection oleDbconnection = null;
+            OleDbCommand oleDbCommand = null;
             try
             {
                 string conn = "Provider=Microsoft.Jet.OLEDB.4.0 ;Data Source=" + Application.StartupPath + "\\Language.mdb;";
                 string sql;
-                OleDbConnection oleDbconnection = new OleDbConnection(conn);
+                oleDbconnection = new OleDbConnection(conn);
                 oleDbconnection.Open();
                 sql = "select * From [Language]";
-                OleDbCommand oleDbCommand = new OleDbCommand(sql, oleDbconnection);
+                oleDbCommand = new OleDbCommand(sql, oleDbconnection);
                 OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
                 int index;
                 // Zero or a negative index falls back to column 1, since column 0 holds the slot
@@ -35,12 +37,15 @@ namespace Daldelor.UI
                     // or a non-string cell throws and ends the load.
                     words[index] = (string)oleDbDataReader[LanIndex];
                 }
-                oleDbconnection.Close();
-                oleDbCommand.Dispose();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                oleDbconnection?.Close();
+                oleDbCommand?.Dispose();
             }
         }
     }
